@@ -1,0 +1,10 @@
+using System.Security.Cryptography;
+using System.Windows.Forms;
+
+namespace Md5Creator {
+    public partial class Form1 : Form {
+
+        private void Hash50a() {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+using System.Security.Cryptography;
+
+namespace Md5Creator
+{
+    public class Form1 : System.Windows.Forms.Form
+    {
+        private void Hash38a()
+        {
+        }
+    }
+}
