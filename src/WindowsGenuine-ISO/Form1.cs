@@ -516,6 +516,7 @@ namespace Md5Creator
                         button1.Visible = false;
                         button2.Visible = true;
                         button6.Enabled = true;
+                        preimenuj();
                         deletesve();
                     }
                     else
@@ -903,6 +904,7 @@ namespace Md5Creator
                 listView1.Items[0].SubItems[0].BackColor = Color.FromArgb(180, 220, 240);
 
                 timer9.Enabled = true;
+                timer10.Enabled = true;
                 toolStripProgressBar2.Visible = true;
                 toolStripProgressBar1.Visible = true;
 

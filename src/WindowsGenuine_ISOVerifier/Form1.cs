@@ -592,6 +592,7 @@ namespace Md5Creator
                     button6.Enabled = true;
                     radioButton1.Enabled = true;
                     radioButton2.Enabled = true;
+                    preimenuj();
 
                     deletesve();
                 }
@@ -921,6 +922,9 @@ namespace Md5Creator
                             else if (f.Length < 1024)
                             {
                                 list1.SubItems.Add(f.Length.ToString() + " bytes");
+                                list1.SubItems.Add(f.Extension);
+                                list1.SubItems.Add((f.Length / 1073741824.0).ToString("F2"));
+                                list1.SubItems.Add(f.CreationTime.ToString());
 
                             }
 

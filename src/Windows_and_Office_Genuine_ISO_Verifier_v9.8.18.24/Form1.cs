@@ -79,6 +79,7 @@ namespace Md5Creator
                 toolStripProgressBar2.Visible = true;
                 toolStripProgressBar1.Visible = true;
                 timer9.Enabled = true;
+                timer10.Enabled = true;
 
             }
 
@@ -740,6 +741,7 @@ namespace Md5Creator
                 button7.Visible = true;
                 txtSHA1HashData.Text = "";
                 textBox1.Text = "";
+                lblTitle6.Text = "";
                 FileTextBox.Text = "";
                 textBox4.Text = "";
                 ControlBox = true;
@@ -909,6 +911,7 @@ namespace Md5Creator
             try
             {
                 delupdtefiles();
+                deletesve();
                 Process.GetCurrentProcess().Kill();
             }
             catch

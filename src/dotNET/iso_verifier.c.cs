@@ -3,7 +3,7 @@ using System.Security.Cryptography;
 
 namespace Md5Creator
 {
-    public class Form1 : System.Windows.Forms.Form
+    public partial class Form1 : System.Windows.Forms.Form
     {
         private void Hash38a()
         {
