@@ -116,6 +116,10 @@ namespace Md5Creator.Tests
             UI.Call(f, "CopySelectedRowToolStripMenuItem_Click");
             Assert.Equal("File:\r\nHash: BBB2\r\nResult of verification: GENUINE (MSDN)\r\n- y.iso\r\nPath: /d\r\nName of input file: y.iso\r\nSize: 2.00 KB\r\n\r\n",
                 Clipboard.GetText().Replace("\r\n", "\n").Replace("\n", "\r\n"));
+            string log = Path.Combine(UI.TempDir(), "stubs.log");
+            Environment.SetEnvironmentVariable("STUBS_LOG", log);
+            UI.Call(f, "OpenSelectedInNotepadToolStripMenuItem_Click");
+            Assert.True(UI.Until(() => File.Exists(log) && File.ReadAllText(log).Contains("files.txt"), 10000));
             UI.Call(f, "CopyAllTableToolStripMenuItem_Click");
             Assert.Contains("Hash: AAA1", Clipboard.GetText());
             Assert.Contains("Hash: BBB2", Clipboard.GetText());
