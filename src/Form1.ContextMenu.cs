@@ -10,26 +10,25 @@ namespace Md5Creator
     {
         private void RegisterIsoContextMenu()
         {
-            try
-            {
-                RegistryKey key = Registry.ClassesRoot.CreateSubKey(@"SystemFileAssociations\.iso\shell\Windows and Office Genuine ISO Verifier");
-                key.SetValue("", "Verify with Windows and Office Genuine ISO Verifier");
-                key.SetValue("Icon", Application.ExecutablePath);
-                key.Close();
-                RegistryKey command = Registry.ClassesRoot.CreateSubKey(@"SystemFileAssociations\.iso\shell\Windows and Office Genuine ISO Verifier\command");
-                command.SetValue("", "\"" + Application.ExecutablePath + "\" \"%1\"");
-                command.Close();
-            }
-            catch
-            {
-            }
+            registruj(".iso");
         }
 
         private void RegisterImgContextMenu()
         {
+            registruj(".img", ".esd");
+        }
+
+        private void RegisterExeExtensionMenu()
+        {
+            registruj(".exe");
+        }
+
+        // The entry and its command, which starts this exe with the file
+        private void registruj(params string[] extensions)
+        {
             try
             {
-                foreach (string ext in new string[] { ".img", ".esd" })
+                foreach (string ext in extensions)
                 {
                     RegistryKey key = Registry.ClassesRoot.CreateSubKey(@"SystemFileAssociations\" + ext + @"\shell\Windows and Office Genuine ISO Verifier");
                     key.SetValue("", "Verify with Windows and Office Genuine ISO Verifier");
@@ -39,23 +38,6 @@ namespace Md5Creator
                     command.SetValue("", "\"" + Application.ExecutablePath + "\" \"%1\"");
                     command.Close();
                 }
-            }
-            catch
-            {
-            }
-        }
-
-        private void RegisterExeExtensionMenu()
-        {
-            try
-            {
-                RegistryKey key = Registry.ClassesRoot.CreateSubKey(@"SystemFileAssociations\.exe\shell\Windows and Office Genuine ISO Verifier");
-                key.SetValue("", "Verify with Windows and Office Genuine ISO Verifier");
-                key.SetValue("Icon", Application.ExecutablePath);
-                key.Close();
-                RegistryKey command = Registry.ClassesRoot.CreateSubKey(@"SystemFileAssociations\.exe\shell\Windows and Office Genuine ISO Verifier\command");
-                command.SetValue("", "\"" + Application.ExecutablePath + "\" \"%1\"");
-                command.Close();
             }
             catch
             {
