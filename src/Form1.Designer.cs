@@ -1423,7 +1423,7 @@ namespace Md5Creator
 			this.button7.BackColor = System.Drawing.Color.Transparent;
 			this.button7.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.button7.ForeColor = System.Drawing.Color.White;
-			this.button7.Location = new System.Drawing.Point(12, 378);
+			this.button7.Location = new System.Drawing.Point(12, 414);
 			this.button7.Name = "button7";
 			this.button7.Size = new System.Drawing.Size(100, 32);
 			this.button7.TabIndex = 40;
@@ -1442,7 +1442,7 @@ namespace Md5Creator
 			this.button4.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.button4.Image = global::WindowsGenuine_ISOVerifier.Properties.Resources.anim;
 			this.button4.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.button4.Location = new System.Drawing.Point(118, 378);
+			this.button4.Location = new System.Drawing.Point(118, 414);
 			this.button4.Name = "button4";
 			this.button4.Size = new System.Drawing.Size(150, 32);
 			this.button4.TabIndex = 41;
@@ -1458,7 +1458,7 @@ namespace Md5Creator
 			this.button3.BackColor = System.Drawing.Color.Transparent;
 			this.button3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.button3.ForeColor = System.Drawing.Color.White;
-			this.button3.Location = new System.Drawing.Point(274, 378);
+			this.button3.Location = new System.Drawing.Point(274, 414);
 			this.button3.Name = "button3";
 			this.button3.Size = new System.Drawing.Size(80, 32);
 			this.button3.TabIndex = 42;
@@ -1474,7 +1474,7 @@ namespace Md5Creator
 			this.button5.BackColor = System.Drawing.Color.Transparent;
 			this.button5.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.button5.ForeColor = System.Drawing.Color.White;
-			this.button5.Location = new System.Drawing.Point(360, 378);
+			this.button5.Location = new System.Drawing.Point(360, 414);
 			this.button5.Name = "button5";
 			this.button5.Size = new System.Drawing.Size(80, 32);
 			this.button5.TabIndex = 43;
@@ -1488,7 +1488,7 @@ namespace Md5Creator
 			// pictureBox5
 			// 
 			this.pictureBox5.BackColor = System.Drawing.Color.FromArgb(210, 230, 190);
-			this.pictureBox5.Location = new System.Drawing.Point(452, 386);
+			this.pictureBox5.Location = new System.Drawing.Point(452, 422);
 			this.pictureBox5.Name = "pictureBox5";
 			this.pictureBox5.Size = new System.Drawing.Size(16, 16);
 			this.pictureBox5.TabIndex = 44;
@@ -1498,7 +1498,7 @@ namespace Md5Creator
 			// label39
 			// 
 			this.label39.AutoSize = true;
-			this.label39.Location = new System.Drawing.Point(471, 388);
+			this.label39.Location = new System.Drawing.Point(471, 424);
 			this.label39.Name = "label39";
 			this.label39.Size = new System.Drawing.Size(35, 13);
 			this.label39.TabIndex = 45;
@@ -1508,7 +1508,7 @@ namespace Md5Creator
 			// pictureBox7
 			// 
 			this.pictureBox7.BackColor = System.Drawing.Color.FromArgb(240, 230, 198);
-			this.pictureBox7.Location = new System.Drawing.Point(505, 386);
+			this.pictureBox7.Location = new System.Drawing.Point(505, 422);
 			this.pictureBox7.Name = "pictureBox7";
 			this.pictureBox7.Size = new System.Drawing.Size(16, 16);
 			this.pictureBox7.TabIndex = 46;
@@ -1518,7 +1518,7 @@ namespace Md5Creator
 			// label40
 			// 
 			this.label40.AutoSize = true;
-			this.label40.Location = new System.Drawing.Point(524, 388);
+			this.label40.Location = new System.Drawing.Point(524, 424);
 			this.label40.Name = "label40";
 			this.label40.Size = new System.Drawing.Size(35, 13);
 			this.label40.TabIndex = 47;
@@ -1528,7 +1528,7 @@ namespace Md5Creator
 			// pictureBox8
 			// 
 			this.pictureBox8.Image = global::WindowsGenuine_ISOVerifier.Properties.Resources.anim;
-			this.pictureBox8.Location = new System.Drawing.Point(560, 382);
+			this.pictureBox8.Location = new System.Drawing.Point(560, 418);
 			this.pictureBox8.Name = "pictureBox8";
 			this.pictureBox8.Size = new System.Drawing.Size(24, 24);
 			this.pictureBox8.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
@@ -1539,7 +1539,7 @@ namespace Md5Creator
 			// label44
 			// 
 			this.label44.AutoSize = true;
-			this.label44.Location = new System.Drawing.Point(588, 380);
+			this.label44.Location = new System.Drawing.Point(588, 416);
 			this.label44.Name = "label44";
 			this.label44.Size = new System.Drawing.Size(35, 13);
 			this.label44.TabIndex = 49;
@@ -1549,7 +1549,7 @@ namespace Md5Creator
 			// label41
 			// 
 			this.label41.AutoSize = true;
-			this.label41.Location = new System.Drawing.Point(588, 395);
+			this.label41.Location = new System.Drawing.Point(588, 431);
 			this.label41.Name = "label41";
 			this.label41.Size = new System.Drawing.Size(35, 13);
 			this.label41.TabIndex = 50;

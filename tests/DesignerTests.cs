@@ -43,8 +43,8 @@ namespace Md5Creator.Tests
             Assert.True(verify.Enabled);
         });
 
-        // Job 6: Window > Check multiple ISO shows the two lists and hides the single-file view;
-        // Window > Check single ISO switches back.
+        // Job 6: Window > Check multiple ISO shows the two lists and hides the single-file view; a radio change there
+        // shows a single-file verify button, which must not cover "Add files" and "Verify"; Check single ISO switches back.
         [Fact]
         public void Job6_WindowMenuSwitchesBetweenTheSingleAndTheMultipleView() => UI.Run(() =>
         {
@@ -54,6 +54,9 @@ namespace Md5Creator.Tests
             UI.Get<ToolStripMenuItem>(f, "checkMultipleISOToolStripMenuItem").PerformClick();
             Assert.All(multiple, n => Assert.True(UI.Get<Control>(f, n).Visible, n));
             Assert.All(single, n => Assert.False(UI.Get<Control>(f, n).Visible, n));
+            UI.Get<RadioButton>(f, "radioButton2").Checked = true;
+            Control shown = new[] { "GenerateHashButton", "GenerateHashButton1" }.Select(n => UI.Get<Control>(f, n)).Single(c => c.Visible);
+            Assert.All(new[] { "button7", "button4" }, n => Assert.False(UI.Get<Control>(f, n).Bounds.IntersectsWith(shown.Bounds), n));
             UI.Get<ToolStripMenuItem>(f, "checkSingleISOToolStripMenuItem").PerformClick();
             Assert.All(single, n => Assert.True(UI.Get<Control>(f, n).Visible, n));
             Assert.All(multiple, n => Assert.False(UI.Get<Control>(f, n).Visible, n));
