@@ -249,7 +249,7 @@ namespace Md5Creator
                 lblTitle6.Text = label42.Text + "ko_win_srv_2003_r2_enterprise_vl_cd1.iso";
             textBox1.Text = lblTitle6.Text;
             if (txtSHA1HashData.Text == "BEC8E86B033808E20D9C09CA263302B159A1CB79" || txtSHA1HashData.Text == "B506065A27D30AF4F0F2CFFAB9566953A557261209F2D549CFB6F45C850B1E55")
-                lblTitle6.Text = label42.Text + "ko_win_srv_2003_r2_enterprise_vl_cd1.iso";
+                lblTitle6.Text = label42.Text + "ko_win_srv_2003_r2_enterprise_vl_cd2.iso";
             textBox1.Text = lblTitle6.Text;
             if (txtSHA1HashData.Text == "E3BDA511F08C6A11DD6C95BA6AC6D1CD437012D6" || txtSHA1HashData.Text == "6AA80B79F54A48A75E2A3EBF6E16E55EE4BDB5D14F16EA7F444896D974C98A80")
                 lblTitle6.Text = label42.Text +
