@@ -169,7 +169,7 @@ namespace Md5Creator
             textBox1.Text = lblTitle6.Text;
             if (txtSHA1HashData.Text == "D5F45CABA0C0EDE624636366E774D224FE028809" || txtSHA1HashData.Text == "4332A2DF512C341ADE3E1CFA9100EE022760D0A620AF186A92C73F73AF48F6E8")
             {
-                this.lblTitle6.Text = label42.Text + "nl" + win.Text + "8_1_x86_dvd_2707447.iso";
+                this.lblTitle6.Text = label42.Text + "nl" + win.Text + "8_1_n_x86_dvd_2707891.iso";
             }
             textBox1.Text = lblTitle6.Text;
             if (txtSHA1HashData.Text == "67F6A64D7A9C3671BAA663F03BC513F2548D7E08" || txtSHA1HashData.Text == "AFE2361D92BB1347C9D93C8AD0C702895B1B6185E541776AD1399FDA01588EB6")
