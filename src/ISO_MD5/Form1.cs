@@ -307,6 +307,12 @@ namespace Md5Creator
             // Provjera sa sajta
             this.Text = "Loading, please wait...";
             this.label4.Text = "Loading, please wait...";
+            if (textBox5.Lines.Length == 0)
+            {
+                this.Text = "Windows and Office Genuine ISO Verifier v.9.8.18.21.";
+                this.label4.Text = "Ready";
+                return;
+            }
             if(textBox5.Lines[0] == textBox3.Text)
             {
                 MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
@@ -340,6 +346,12 @@ namespace Md5Creator
             // Provjera sa sajta
             this.Text = "Loading, please wait...";
             this.label4.Text = "Loading, please wait...";
+            if (textBox5.Lines.Length == 0)
+            {
+                this.Text = "Windows and Office Genuine ISO Verifier v.9.8.18.21.";
+                this.label4.Text = "Ready";
+                return;
+            }
             if (textBox5.Lines[0] == textBox3.Text)
             {
                 MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
@@ -373,6 +385,12 @@ namespace Md5Creator
             // Provjera sa sajta
             this.Text = "Loading, please wait...";
             this.label4.Text = "Loading, please wait...";
+            if (textBox5.Lines.Length == 0)
+            {
+                this.Text = "Windows and Office Genuine ISO Verifier v.9.8.18.21.";
+                this.label4.Text = "Ready";
+                return;
+            }
             if (textBox5.Lines[0] == textBox3.Text)
             {
                 MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
@@ -406,6 +424,12 @@ namespace Md5Creator
             // Provjera sa sajta
             this.Text = "Loading, please wait...";
             this.label4.Text = "Loading, please wait...";
+            if (textBox5.Lines.Length == 0)
+            {
+                this.Text = "Windows and Office Genuine ISO Verifier v.9.8.18.21.";
+                this.label4.Text = "Ready";
+                return;
+            }
             if (textBox5.Lines[0] == textBox3.Text)
             {
                 MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
