@@ -134,6 +134,10 @@ namespace WindowsGenuine_ISOVerifier
 				provemptyhomepage();
 				ucitajhomepage();
 				delhomepage();
+				if (!string.IsNullOrWhiteSpace(textBox1.Text))
+				{
+					label3.Text = textBox1.Text;
+				}
 			}
 			catch
 			{
@@ -221,6 +225,10 @@ namespace WindowsGenuine_ISOVerifier
 				if (string.IsNullOrWhiteSpace(textBox1.Text))
 				{
 					textBox1.Text = textBox2.Text;
+				}
+				if (!string.IsNullOrWhiteSpace(textBox1.Text))
+				{
+					label3.Text = textBox1.Text;
 				}
 			}
 			catch
@@ -322,8 +330,7 @@ namespace WindowsGenuine_ISOVerifier
 				if (string.IsNullOrWhiteSpace(textBox1.Text))
 				{
 					sveostalo();
-					textBox1.Text = label1.Text + textBox3.Lines[1] + ".com";
-					label3.Text = textBox1.Text;
+					label3.Text = label1.Text + textBox3.Lines[1] + ".com";
 				}
 			}
 			catch
