@@ -156,13 +156,16 @@ namespace Md5Creator
         private void Completed(object sender, AsyncCompletedEventArgs e)
         {
             FileInfo fi = new FileInfo(System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "/Windows and Office Genuine ISO Verifier.rar");
-            long size = fi.Length;
+            long size = fi.Exists ? fi.Length : 0;
             if (size == 0)
             {
                 MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                 xDialog.MsgBox.Show("Download is not possible!\r\nCheck your connection.", Text, xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Info);
                 label3.Visible = false;
                 label10.Visible = false;
+                enable();
+                Text = "Windows and Office Genuine ISO Verifier v.9.8.18.21.";
+                label4.Text = "Ready";
                 if (File.Exists(System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "/Windows and Office Genuine ISO Verifier.rar"))
                 {
                     File.Delete(System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "/Windows and Office Genuine ISO Verifier.rar");
@@ -221,13 +224,16 @@ namespace Md5Creator
         private void Completed1(object sender, AsyncCompletedEventArgs e)
         {
             FileInfo fi = new FileInfo(Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "/Windows and Office Genuine ISO Verifier.rar");
-            long size = fi.Length;
+            long size = fi.Exists ? fi.Length : 0;
             if (size == 0)
             {
                 MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                 xDialog.MsgBox.Show("Download is not possible!\r\nCheck your connection.", Text, xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Info);
                 label3.Visible = false;
                 label10.Visible = false;
+                enable();
+                Text = "Windows and Office Genuine ISO Verifier v.9.8.18.21.";
+                label4.Text = "Ready";
                 if (File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "/Windows and Office Genuine ISO Verifier.rar"))
                 {
                     File.Delete(Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "/Windows and Office Genuine ISO Verifier.rar");
