@@ -585,7 +585,9 @@ namespace Md5Creator {
 
                 for (int i = 0; i < listView1.Items.Count; i++) {
 
-                    total = total + decimal.Parse(listView1.Items[i].SubItems[4].Text);
+                    if (listView1.Items[i].SubItems.Count > 4) {
+                        total = total + decimal.Parse(listView1.Items[i].SubItems[4].Text);
+                    }
 
                 }
 
