@@ -27,7 +27,7 @@ namespace Md5Creator
         {
             try
             {
-                if (FileTextBox.Text == "" && textBox4.Text == "")
+                if (FileTextBox.Text == "")
                 {
                     MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                     xDialog.MsgBox.Show("Please find path to the file!", "Windows and Office Genuine ISO Verifier", xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Info);
@@ -182,6 +182,14 @@ namespace Md5Creator
         private void BackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             if (e.Cancelled) return;
+
+            if (e.Error != null)
+            {
+                button1_Click(button1, EventArgs.Empty);
+                MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
+                xDialog.MsgBox.Show(e.Error.Message, "Windows and Office Genuine ISO Verifier", xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Info);
+                return;
+            }
 
             StringBuilder sb = new StringBuilder();
 
