@@ -175,6 +175,13 @@ namespace Md5Creator
             {
                 return;
             }
+            if (e.Error != null)
+            {
+                Button3_Click_1(button3, EventArgs.Empty);
+                MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
+                xDialog.MsgBox.Show(e.Error.Message, "Windows and Office Genuine ISO Verifier", xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Info);
+                return;
+            }
 
             var outputBuilder = new StringBuilder();
             label3.Visible = false;
