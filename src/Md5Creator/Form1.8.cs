@@ -21,7 +21,7 @@ namespace Md5Creator
         {
             try
             {
-                if (FileTextBox.Text == "" && textBox4.Text == "")
+                if (FileTextBox.Text == "")
                 {
                     MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                     xDialog.MsgBox.Show("Please find path to the file!", "Windows and Office Genuine ISO Verifier", xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Info);

@@ -531,7 +531,7 @@ namespace Md5Creator
         {
             try
             {
-                if (FileTextBox.Text == "" && textBox4.Text == "")
+                if (FileTextBox.Text == "")
                 {
                     MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                     xDialog.MsgBox.Show("Please find path to the file!", "Windows and Office Genuine ISO Verifier",
@@ -649,7 +649,7 @@ namespace Md5Creator
         {
             try
             {
-                if (FileTextBox.Text == "" && textBox4.Text == "")
+                if (FileTextBox.Text == "")
                 {
                     MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                     xDialog.MsgBox.Show("Please find path to the file!", "Windows and Office Genuine ISO Verifier",
