@@ -24,6 +24,12 @@ namespace Md5Creator
             if (e.Cancelled)
             {
             }
+            else if (e.Error != null)
+            {
+                Button3_Click_1(button3, EventArgs.Empty);
+                MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
+                xDialog.MsgBox.Show(e.Error.Message, "Windows and Office Genuine ISO Verifier", xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Info);
+            }
             else
             {
                 StringBuilder sb = new StringBuilder();

@@ -15,6 +15,12 @@ namespace Md5Creator
             if (e.Cancelled)
             {
             }
+            else if (e.Error != null)
+            {
+                button1_Click(button1, EventArgs.Empty);
+                MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
+                xDialog.MsgBox.Show(e.Error.Message, "Windows and Office Genuine ISO Verifier", xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Info);
+            }
             else
             {
                 StringBuilder sb = new StringBuilder();
