@@ -63,17 +63,20 @@ namespace Md5Creator.Tests
             UI.Run(() =>
             {
                 Form1 form = UI.Start();
-                string home = null;
+                string home = null, served = null;
                 UI.Answer((Action<Form>)(f =>
                 {
                     UI.Until(() => UI.Get<Label>(f, "label3").Text != "", 15000);
                     home = UI.Get<Label>(f, "label3").Text;
+                    UI.Until(() => UI.Get<Label>(f, "label3").Text != home, 15000);
+                    served = UI.Get<Label>(f, "label3").Text;
                     UI.Get<Button>(f, "button1").PerformClick();
                 }), (Action<Form>)(f => UI.Get<Button>(f, "button1").PerformClick()));
                 UI.Call(form, "infoUputstvoToolStripMenuItem_Click");
                 UI.Call(form, "aboutAutorToolStripMenuItem_Click");
                 Assert.Equal("Info", UI.Boxes[0].Caption);
                 Assert.Equal("http://sampletown.com", home);
+                Assert.Equal("http://www.sampletown.com/", served);
                 Assert.Equal("About", UI.Boxes[1].Caption);
                 Assert.Contains("Jane Sample - Sampletown", UI.Boxes[1].Text);
                 Assert.Single(Application.OpenForms);

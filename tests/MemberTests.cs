@@ -57,6 +57,15 @@ namespace Md5Creator.Tests
             Assert.Equal("Hash is not found in base!", Box(f, "textBox1").Text);
             Assert.Equal(Hex(SHA1.Create(), iso), Box(f, "txtSHA1HashData").Text);
             Assert.Equal("3.00 MB", Lbl(f, "label23").Text);
+            // an emptied path box asks again though the name stays; a file gone since it was picked ends the check, saying so
+            Box(f, "FileTextBox").Text = "";
+            UI.Call(f, "GenerateHashButton_Click");
+            Assert.Equal(2, UI.Boxes.Count(b => b.Text == "Please find path to the file!"));
+            Box(f, "FileTextBox").Text = iso;
+            File.Delete(iso);
+            UI.Call(f, "GenerateHashButton_Click");
+            Assert.True(UI.Until(() => UI.Saw("Could not find file"), 10000));
+            Assert.True(f.ControlBox && UI.Get<Button>(f, "GenerateHashButton").Enabled);
         });
 
         [Fact]
@@ -100,6 +109,15 @@ namespace Md5Creator.Tests
             Assert.Equal("1", Lbl(f, "label39").Text);
             Assert.Equal("2", Lbl(f, "label40").Text);
             Assert.StartsWith("Genuine: 1 items" + Environment.NewLine + "Hashes not found: 2 items", UI.Boxes.Last().Text);
+            // a listed file that is gone by its turn ends the check as Abort does, saying so
+            string gone = Path.Combine(dir, "gone.iso");
+            File.WriteAllText(gone, gone);
+            UI.Answer(Pick(gone));
+            UI.Call(f, "openIso_Click");
+            File.Delete(gone);
+            UI.Call(f, "Button4_Click");
+            Assert.True(UI.Until(() => UI.Saw("Could not find file"), 10000));
+            Assert.True(f.ControlBox);
         });
 
         [Fact]

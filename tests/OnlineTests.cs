@@ -132,6 +132,12 @@ namespace Md5Creator.Tests
                 Assert.Equal("1", level.Text);
                 UI.Call(form, "link1ToolStripMenuItem_Click");
                 Assert.True(UI.Saw("You have the latest version of this program!"));
+                // a newer version that cannot be fetched: the download says so and gives the window back
+                UI.Get<TextBox>(form, "textBox5").Text = "9.9.9.9";
+                UI.Answer(DialogResult.Yes);
+                UI.Call(form, "link1ToolStripMenuItem_Click");
+                Assert.True(UI.Until(() => UI.Saw("Download is not possible!"), 10000));
+                Assert.True(UI.Get<MenuStrip>(form, "menuStrip1").Enabled);
             });
         }
 
