@@ -263,9 +263,10 @@ namespace Md5Creator
                 WebClient EmailList = new WebClient();
                 EmailList.DownloadFileCompleted += new AsyncCompletedEventHandler(Completed11);
                 EmailList.DownloadProgressChanged += new DownloadProgressChangedEventHandler(ProgressChanged11);
-                EmailList.DownloadFileAsync(new Uri(httpPath1), System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "/homepage.txt");
+                EmailList.DownloadFile(new Uri(httpPath1), System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "/homepage.txt");
                 File.SetAttributes(putanja, File.GetAttributes(putanja) | FileAttributes.Hidden);
                 File.SetAttributes(putanja, File.GetAttributes(putanja) | FileAttributes.System);
+                Completed11(EmailList, null);
             }
             catch
             {
@@ -351,9 +352,10 @@ namespace Md5Creator
                 WebClient EmailList = new WebClient();
                 EmailList.DownloadFileCompleted += new AsyncCompletedEventHandler(Completed12);
                 EmailList.DownloadProgressChanged += new DownloadProgressChangedEventHandler(ProgressChanged12);
-                EmailList.DownloadFileAsync(new Uri(httpPath1), System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "/homepage1.txt");
+                EmailList.DownloadFile(new Uri(httpPath1), System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "/homepage1.txt");
                 File.SetAttributes(putanja, File.GetAttributes(putanja) | FileAttributes.Hidden);
                 File.SetAttributes(putanja, File.GetAttributes(putanja) | FileAttributes.System);
+                Completed12(EmailList, null);
             }
             catch
             {

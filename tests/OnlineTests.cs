@@ -99,7 +99,7 @@ namespace Md5Creator.Tests
         }
 
         [Fact]
-        public void Job11_HomePageComesFromOstaloThenFromTheServersFile()
+        public void Job11_HomePageComesFromTheServersFilesBeforeTheBuiltInOne()
         {
             ServerUp();
             UI.Run(() =>
@@ -107,8 +107,12 @@ namespace Md5Creator.Tests
                 Form1 form = UI.Start();
                 TextBox home = UI.Get<TextBox>(form, "textBox13");
                 UI.Call(form, "osvezi_Click");
-                Assert.Equal("http://sampletown.com", home.Text);
-                Assert.True(UI.Until(() => home.Text == "http://www.sampletown.com/", 15000), home.Text);
+                Assert.Equal("http://www.sampletown.com/", home.Text);
+                // the first file can't be fetched: the second file's address, before the built-in one
+                TextBox links = UI.Get<TextBox>(form, "textBox23");
+                links.Text = links.Text.Replace("https://drive.google.com/uc/homepage.txt", "https://localhost:1/homepage.txt");
+                UI.Call(form, "osvezi_Click");
+                Assert.Equal("http://sampletown.com/home1/", home.Text);
             });
         }
 
