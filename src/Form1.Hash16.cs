@@ -105,7 +105,7 @@ namespace Md5Creator
             if (this.txtSHA1HashData.Text == "3B43BB77F9B3716743F11024557D34D69C6B563E" || this.txtSHA1HashData.Text == "09194AB40D3667E7142EF6A7B60D87614762E5A6E9CDAA8C74462AA947413253")
                 this.lblTitle6.Text = this.label42.Text + "nl_win_xp_pro_n.iso";
             this.textBox1.Text = this.lblTitle6.Text;
-            if (this.txtSHA1HashData.Text == "a1144dc09bde785ff7407616c69ac65c8d315a1d" || this.txtSHA1HashData.Text == "0E2947029943BC0F67CCF5EAF12BB8CDDC9EC7169D665562345A959C23FE8467")
+            if (this.txtSHA1HashData.Text == "A1144DC09BDE785FF7407616C69AC65C8D315A1D" || this.txtSHA1HashData.Text == "0E2947029943BC0F67CCF5EAF12BB8CDDC9EC7169D665562345A959C23FE8467")
                 this.lblTitle6.Text = this.label42.Text + "nl_win_xp_pro_n_vl.iso";
             this.textBox1.Text = this.lblTitle6.Text;
             if (this.txtSHA1HashData.Text == "4425FC8A454C76D1F887ED68874617E981FA5FF6" || this.txtSHA1HashData.Text == "6EC40578E7A2A9F5BD0C4103D4A316E997E5756973A3C4B3FADA9764DB7D2AE2")

@@ -52,7 +52,7 @@ namespace Md5Creator
             textBox1.Text = lblTitle6.Text;
             if (txtSHA1HashData.Text == "B284C32290D619D6DC3AFEE60F462B25C55F436A" || txtSHA1HashData.Text == "6C32AEF7092EC508E53CAEAE051EA8371CD2ADDF0A10443D79782CC89ED7F595") lblTitle6.Text = label42.Text + "ar" + win.Text + "vista_with_sp2_x64_dvd_x15-36318.iso";
             textBox1.Text = lblTitle6.Text;
-            if (txtSHA1HashData.Text == "839829d28a22d9ac32c3854523604ddb67056423" || txtSHA1HashData.Text == "F7AA2AC2342779BC9EC08515B09CCF072F507670696C83C56B608C11A84D7591") lblTitle6.Text = label42.Text + "ar" + win.Text + "vista_with_service_pack_1_x64_dvd_x14-29630.iso";
+            if (txtSHA1HashData.Text == "839829D28A22D9AC32C3854523604DDB67056423" || txtSHA1HashData.Text == "F7AA2AC2342779BC9EC08515B09CCF072F507670696C83C56B608C11A84D7591") lblTitle6.Text = label42.Text + "ar" + win.Text + "vista_with_service_pack_1_x64_dvd_x14-29630.iso";
             textBox1.Text = lblTitle6.Text;
             if (txtSHA1HashData.Text == "256A72AB880D5CCB9FF5A4ABDBE6214280A451A0" || txtSHA1HashData.Text == "21AC012EE1F9B599A31DFD815D6CFE6A756F936313B7684E1B4F931A3AAD7E78") lblTitle6.Text = label42.Text + "ar" + win.Text + "vista_with_service_pack_1_x86_dvd_x14-29596.iso";
             textBox1.Text = lblTitle6.Text;

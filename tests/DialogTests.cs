@@ -33,6 +33,9 @@ namespace Md5Creator.Tests
                 string shown = CheckHash(form, "button2_Click_2", " 4ea76080d789cce28bf707185e60271d8b532b69 ");
                 Assert.Equal("Check SHA-1", UI.Boxes[0].Caption);
                 Assert.Contains("uk_windows_10_multiple_editions_x64_dvd_6847178.iso", shown);
+                // a hash is looked up in capitals, as the tables hold them
+                UI.Boxes.Clear();
+                Assert.Contains("nl_win_xp_pro_n_vl.iso", CheckHash(form, "button2_Click_2", "a1144dc09bde785ff7407616c69ac65c8d315a1d"));
             });
         }
 
